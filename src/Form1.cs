@@ -47,9 +47,12 @@ namespace ZalleDor
             return item.Checked;
         }
 
-        private static string Ask(string prompt, string defaultValue)
+        /// <summary>Asks with an input box; the focus goes back to Call.</summary>
+        private string Ask(string prompt, string defaultValue)
         {
-            return Interaction.InputBox(prompt, "QSO PA", defaultValue).Trim();
+            string answer = Interaction.InputBox(prompt, "QSO PA", defaultValue).Trim();
+            txtEntryCall.Focus();
+            return answer;
         }
 
         private void Form1_Load(object sender, EventArgs e)

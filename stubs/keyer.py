@@ -16,18 +16,17 @@ if __name__ == "__main__":
         data += os.read(master, 256)
         text = ""
         while data:
-            if data[0] == 0x00 and len(data) >= 2:
-                print("keyer: host open" if data[1] == 0x02 else "keyer: admin %d" % data[1], flush=True)
-                data = data[2:]
-            elif data[0] == 0x02 and len(data) >= 2:
-                print("keyer: speed %d WPM" % data[1], flush=True)
-                data = data[2:]
-            elif data[0] < 0x20:
-                data = data[1:] if len(data) >= 2 or data[0] not in (0x00, 0x02) else data
-                if data[:1] in (b"\x00", b"\x02"):
+            if data[0] in (0x00, 0x02):
+                if len(data) < 2:
                     break
+                if data[0] == 0x02:
+                    print("keyer: speed %d WPM" % data[1], flush=True)
+                else:
+                    print("keyer: host open" if data[1] == 0x02 else "keyer: admin %d" % data[1], flush=True)
+                data = data[2:]
             else:
-                text += chr(data[0])
+                if data[0] >= 0x20:
+                    text += chr(data[0])
                 data = data[1:]
         if text:
             print("keyer sends:", text, flush=True)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,9 +31,21 @@ namespace ZalleDor.Tests
             return form.LogContact(call, serial, spc, county, DateTime.UtcNow, form.Band, form.Mode, form.Frequency, Environment.MachineName);
         }
 
-        public static T Get<T>(this Form1 form, string name) where T : Control
+        /// <summary>A designer field of the form: a control, menu item or timer.</summary>
+        public static T Get<T>(this Form1 form, string name) where T : class
         {
-            return (T)form.Controls.Find(name, true).Single();
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static ToolStripMenuItem Item(this Form1 form, string name)
+        {
+            return form.Get<ToolStripMenuItem>(name);
+        }
+
+        /// <summary>Runs a designer-named handler as its event would.</summary>
+        public static void Handle(this Form1 form, string handler)
+        {
+            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
         public static string TempFile(string text = null)
