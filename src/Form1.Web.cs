@@ -229,9 +229,16 @@ namespace ZalleDor
 
         // ---- Help pages ----
 
-        internal static void OpenPage(string page)
+        internal void OpenPage(string page)
         {
-            Process.Start(WebSite + page);
+            try
+            {
+                Process.Start(WebSite + page);
+            }
+            catch (Exception ex)
+            {
+                lblDialogue.Text = "No web browser opened " + WebSite + page + ": " + ex.Message;
+            }
         }
 
         private void veiwOnlineHelpToolStripMenuItem_Click(object sender, EventArgs e) { OpenPage("help"); }
