@@ -26,7 +26,7 @@ namespace ZalleDor
         private StreamWriter clusterWriter;
         private event Action SpotsChanged = delegate { };
 
-        private static readonly Regex SpotLine = new Regex(@"^DX de ([^:]+):\s+([\d.]+)\s+(\S+)\s*(.*?)\s*(\d{4})Z", RegexOptions.IgnoreCase);
+        private static readonly Regex SpotLine = new Regex(@"DX de ([^:]+):\s+([\d.]+)\s+(\S+)\s*(.*?)\s*(\d{4})Z", RegexOptions.IgnoreCase);
 
         /// <summary>Reads a "DX de" line of the cluster; any other line gives null.</summary>
         internal static Spot ParseSpot(string line)
@@ -76,6 +76,7 @@ namespace ZalleDor
                 }
                 catch (IOException) { }
                 catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }) { IsBackground = true }.Start();
         }
 

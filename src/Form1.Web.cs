@@ -233,7 +233,7 @@ namespace ZalleDor
         {
             try
             {
-                Process.Start(WebSite + page);
+                Process.Start("xdg-open", WebSite + page);
             }
             catch (Exception ex)
             {
