@@ -213,8 +213,8 @@ namespace ZalleDor
             if (networkListener != null) networkListener.Stop();
             if (apiListener != null) apiListener.Stop();
             if (cluster != null) cluster.Close();
-            if (rig != null) rig.Close();
-            if (keyerPort != null) keyerPort.Close();
+            if (Rig != null) Rig.Close();
+            if (Keyer != null) Keyer.Close();
         }
     }
 }

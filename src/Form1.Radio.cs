@@ -7,16 +7,18 @@ using System.Media;
 using System.Speech.Synthesis;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace ZalleDor
 {
     public partial class Form1
     {
-        private SerialPort rig;
+        internal Stream Rig;
+        private readonly StringBuilder rigAnswers = new StringBuilder();
         internal string RigFrequency = "";
         internal Stream Keyer;
-        private SerialPort keyerPort;
+        private readonly StringBuilder keyerAnswers = new StringBuilder();
         internal bool KeyboardCW;
         private SpeechSynthesizer voice;
 
@@ -25,22 +27,66 @@ namespace ZalleDor
 
         // ---- Rig interface (Kenwood-style CAT) ----
 
+        /// <summary>Opens a serial port; a pseudo-terminal, whose modem lines Mono's SerialPort cannot set, opens as a plain file.
+        /// What the device sends is gathered in the background.</summary>
+        internal static Stream OpenPort(string name, int speed, StringBuilder answers)
+        {
+            Stream stream;
+            try
+            {
+                var port = new SerialPort(name, speed);
+                port.Open();
+                stream = port.BaseStream;
+            }
+            catch (IOException)
+            {
+                stream = new FileStream(name, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            }
+            new Thread(() =>
+            {
+                var buffer = new byte[256];
+                int count;
+                try
+                {
+                    while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
+                        lock (answers) answers.Append(Encoding.ASCII.GetString(buffer, 0, count));
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return stream;
+        }
+
+        private static string TakeAnswers(StringBuilder answers)
+        {
+            lock (answers)
+            {
+                string text = answers.ToString();
+                answers.Clear();
+                return text;
+            }
+        }
+
+        private static void Send(Stream stream, string text)
+        {
+            var bytes = Encoding.ASCII.GetBytes(text);
+            stream.Write(bytes, 0, bytes.Length);
+            stream.Flush();
+        }
+
         private void OpenRig()
         {
-            if (rig != null) rig.Close();
-            rig = null;
+            if (Rig != null) Rig.Close();
+            Rig = null;
             RigFrequency = "";
             lblUserFrequency.Text = "";
             string port = GetSetting("RigPort");
             if (port == "") return;
             try
             {
-                rig = new SerialPort(port, int.Parse(GetSetting("RigSpeed", "9600"))) { ReadTimeout = 500, WriteTimeout = 500 };
-                rig.Open();
+                Rig = OpenPort(port, int.Parse(GetSetting("RigSpeed", "9600")), rigAnswers);
             }
             catch (Exception ex)
             {
-                rig = null;
                 lblDialogue.Text = "The rig port " + port + " did not open: " + ex.Message;
             }
         }
@@ -84,11 +130,11 @@ namespace ZalleDor
 
         private void PollRig()
         {
-            if (rig == null || !rig.IsOpen) return;
+            if (Rig == null) return;
             try
             {
-                ApplyCat(rig.ReadExisting());
-                rig.Write("FA;MD;");
+                ApplyCat(TakeAnswers(rigAnswers));
+                Send(Rig, "FA;MD;");
             }
             catch (Exception ex)
             {
@@ -98,7 +144,7 @@ namespace ZalleDor
 
         internal void TuneRig(double kHz)
         {
-            if (rig != null && rig.IsOpen) rig.Write("FA" + ((long)(kHz * 1000)).ToString("00000000000") + ";");
+            if (Rig != null) Send(Rig, "FA" + ((long)(kHz * 1000)).ToString("00000000000") + ";");
         }
 
         // ---- CW keyer (WinKeyer-style bytes) ----
@@ -115,7 +161,7 @@ namespace ZalleDor
         {
             Keyer = keyer;
             keyer.Write(new byte[] { 0x00, 0x02, 0x02, (byte)wpm }, 0, 4);
-            tmrWinkeyStatus.Enabled = keyerPort != null;
+            keyer.Flush();
         }
 
         internal void SendCW(string text)
@@ -125,27 +171,23 @@ namespace ZalleDor
                 lblDialogue.Text = "No CW keyer (Transmit > CW Setup).";
                 return;
             }
-            var bytes = Encoding.ASCII.GetBytes(text.ToUpper());
-            Keyer.Write(bytes, 0, bytes.Length);
-            Keyer.Flush();
+            Send(Keyer, text.ToUpper());
         }
 
         private void OpenKeyer()
         {
-            if (keyerPort != null) keyerPort.Close();
-            keyerPort = null;
+            if (Keyer != null) Keyer.Close();
             Keyer = null;
+            tmrWinkeyStatus.Enabled = false;
             string port = GetSetting("KeyerPort");
             if (port == "") return;
             try
             {
-                keyerPort = new SerialPort(port, 1200);
-                keyerPort.Open();
-                StartKeyer(keyerPort.BaseStream, int.Parse(GetSetting("KeyerSpeed", "25")));
+                StartKeyer(OpenPort(port, 1200, keyerAnswers), int.Parse(GetSetting("KeyerSpeed", "25")));
+                tmrWinkeyStatus.Enabled = true;
             }
             catch (Exception ex)
             {
-                keyerPort = null;
                 lblDialogue.Text = "The keyer port " + port + " did not open: " + ex.Message;
             }
         }
@@ -162,7 +204,7 @@ namespace ZalleDor
 
         private void tmrWinkeyStatus_Tick(object sender, EventArgs e)
         {
-            if (keyerPort != null && keyerPort.IsOpen && keyerPort.BytesToRead > 0) keyerPort.ReadExisting();
+            TakeAnswers(keyerAnswers);
         }
 
         // ---- Phone messages ----

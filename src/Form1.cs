@@ -85,6 +85,7 @@ namespace ZalleDor
             StartNetwork();
             StartApi();
             OpenRig();
+            OpenKeyer();
             tmrSecond_Tick(null, null);
             loading = false;
             ActiveControl = txtEntryCall;
