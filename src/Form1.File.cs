@@ -111,7 +111,7 @@ namespace ZalleDor
             var time = (DateTime)row["TimeOn"];
             double kHz;
             string freq = double.TryParse((string)row["Freq"], NumberStyles.Float, CultureInfo.InvariantCulture, out kHz) ? (kHz / 1000).ToString("0.0000", CultureInfo.InvariantCulture) : "";
-            return Field("call", row["Call"]) + Field("qso_date", time.ToString("yyyyMMdd")) + Field("time_on", time.ToString("HHmm")) +
+            return Field("call", row["Call"]) + Field("qso_date", time.ToString("yyyyMMdd")) + Field("time_on", time.ToString("HHmmss")) +
                 Field("band", row["Band"]) + Field("mode", AdifModes[(string)row["Mode"]]) + Field("freq", freq) +
                 Field("stx", row["SntNr"]) + Field("my_cnty", row["SntQth"]) + Field("srx", row["RcvNr"]) +
                 Field("state", row["RcvSpc"]) + Field("cnty", row["RcvCounty"]) + Field("app_qsopa_points", row["Points"]) +
@@ -136,7 +136,7 @@ namespace ZalleDor
             if (call == "") return null;
             var row = QSO.NewRow();
             DateTime time;
-            row["TimeOn"] = DateTime.TryParseExact(Get(record, "qso_date") + Get(record, "time_on").PadRight(4, '0').Substring(0, 4), "yyyyMMddHHmm",
+            row["TimeOn"] = DateTime.TryParseExact(Get(record, "qso_date") + Get(record, "time_on").PadRight(6, '0'), "yyyyMMddHHmmss",
                 CultureInfo.InvariantCulture, DateTimeStyles.None, out time) ? time : DateTime.UtcNow;
             row["Call"] = call;
             string mode = Get(record, "mode").ToUpper();
