@@ -207,8 +207,8 @@ namespace ZalleDor
             {
                 using (var web = new WebClient())
                 {
-                    string answer = web.UploadValues(WebSite + "register", new System.Collections.Specialized.NameValueCollection { { "call", call }, { "key", key } })
-                        .Aggregate("", (s, b) => s + (char)b).Trim();
+                    string answer = System.Text.Encoding.UTF8.GetString(web.UploadValues(WebSite + "register",
+                        new System.Collections.Specialized.NameValueCollection { { "call", call }, { "key", key } })).Trim();
                     if (answer == "OK") SaveSetting("RegisteredCall", call);
                     return answer;
                 }

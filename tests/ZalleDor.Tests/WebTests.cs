@@ -27,6 +27,7 @@ namespace ZalleDor.Tests
                 var context = listener.GetContext();
                 var bytes = Encoding.UTF8.GetBytes(answer(context.Request));
                 context.Response.ContentLength64 = bytes.Length;
+                context.Response.KeepAlive = false;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
                 listener.Close();
