@@ -8,9 +8,16 @@ namespace System.Speech.Synthesis
         public void SpeakAsync(string textToSpeak)
         {
             var start = new ProcessStartInfo("espeak-ng") { UseShellExecute = false, RedirectStandardInput = true };
-            var process = Process.Start(start);
-            process.StandardInput.WriteLine(textToSpeak);
-            process.StandardInput.Close();
+            try
+            {
+                var process = Process.Start(start);
+                process.StandardInput.WriteLine(textToSpeak);
+                process.StandardInput.Close();
+            }
+            catch (ComponentModel.Win32Exception)
+            {
+                // No espeak-ng on this machine: nothing is spoken.
+            }
         }
 
         public void Dispose() { }
