@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.Win32;
 
 namespace ZalleDor
 {
