@@ -93,8 +93,13 @@ namespace ZalleDor
 
         private static readonly Color LightBack = SystemColors.Control, LightList = Color.WhiteSmoke, LightText = SystemColors.ControlText;
 
+        /// <summary>Captions the designer coloured navy on the window's background; they take the theme's text colour.</summary>
+        private List<Control> captions;
+
         internal void SetColors(Color back, Color list, Color text)
         {
+            if (captions == null) captions = Controls.Cast<Control>().Where(c => c is Label && c.ForeColor == Color.Navy).ToList();
+            foreach (var caption in captions) caption.ForeColor = text.ToArgb() == LightText.ToArgb() ? Color.Navy : text;
             BackColor = back;
             ForeColor = text;
             listView1.BackColor = list;

@@ -57,6 +57,7 @@ namespace ZalleDor.Tests
                 form.Handle("resetColorsToDarkThemeToolStripMenuItem_Click");
                 Assert.Equal(Color.FromArgb(32, 32, 32).ToArgb(), form.BackColor.ToArgb());
                 Assert.Equal(Color.White.ToArgb(), form.Get<ListView>("listView1").ForeColor.ToArgb());
+                Assert.Equal(Color.White.ToArgb(), form.Get<Label>("label20").ForeColor.ToArgb());
             }
             using (var form = new Form1())
             {
@@ -64,6 +65,7 @@ namespace ZalleDor.Tests
                 Assert.Equal(Color.FromArgb(48, 48, 48).ToArgb(), form.Get<ListView>("listView1").BackColor.ToArgb());
                 form.Handle("resetColorsToLightThemeToolStripMenuItem_Click");
                 Assert.Equal(Color.WhiteSmoke.ToArgb(), form.Get<ListView>("listView1").BackColor.ToArgb());
+                Assert.Equal(Color.Navy, form.Get<Label>("label20").ForeColor);
             }
         }
 
