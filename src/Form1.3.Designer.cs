@@ -404,7 +404,7 @@ namespace ZalleDor
             this.lblEntryDate.BackColor = System.Drawing.Color.Navy;
             this.lblEntryDate.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEntryDate.ForeColor = System.Drawing.Color.White;
-            this.lblEntryDate.Location = new System.Drawing.Point(9, 590);
+            this.lblEntryDate.Location = new System.Drawing.Point(9, 900);
             this.lblEntryDate.Name = "lblEntryDate";
             this.lblEntryDate.Size = new System.Drawing.Size(141, 30);
             this.lblEntryDate.TabIndex = 1135;
@@ -417,7 +417,7 @@ namespace ZalleDor
             this.txtEntryDate.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEntryDate.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtEntryDate.MaxLength = 8;
-            this.txtEntryDate.Location = new System.Drawing.Point(9, 622);
+            this.txtEntryDate.Location = new System.Drawing.Point(9, 932);
             this.txtEntryDate.Name = "txtEntryDate";
             this.txtEntryDate.Size = new System.Drawing.Size(141, 35);
             this.txtEntryDate.TabIndex = 1136;
@@ -429,7 +429,7 @@ namespace ZalleDor
             this.lblEntryTimeOn.BackColor = System.Drawing.Color.Navy;
             this.lblEntryTimeOn.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEntryTimeOn.ForeColor = System.Drawing.Color.White;
-            this.lblEntryTimeOn.Location = new System.Drawing.Point(189, 590);
+            this.lblEntryTimeOn.Location = new System.Drawing.Point(189, 900);
             this.lblEntryTimeOn.Name = "lblEntryTimeOn";
             this.lblEntryTimeOn.Size = new System.Drawing.Size(141, 30);
             this.lblEntryTimeOn.TabIndex = 1137;

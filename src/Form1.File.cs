@@ -46,14 +46,21 @@ namespace ZalleDor
 
         private void mnuStartANewContestWithANewDatabaseFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string path = PickFile(new SaveFileDialog { OverwritePrompt = false }, LogFilter);
+            string path = PickFile(new SaveFileDialog(), LogFilter);
             if (path != null) NewLogFile(path);
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string path = PickFile(new OpenFileDialog(), LogFilter);
-            if (path != null) OpenLog(path);
+            try
+            {
+                if (path != null) OpenLog(path);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(path + " is not a log; " + LogFile + " stays open. " + ex.Message, "Open");
+            }
         }
 
         internal void SaveLogAs(string path)
@@ -157,6 +164,13 @@ namespace ZalleDor
             return row;
         }
 
+        /// <summary>Adds a contact of another program or computer; one that repeats a call, band and mode already held counts 0 points.</summary>
+        private void AddContact(DataRow row)
+        {
+            if (QSO.Rows.Cast<DataRow>().Any(r => IsDuplicate(r, (string)row["Call"], (string)row["Band"], (string)row["Mode"]))) row["Points"] = 0;
+            QSO.Rows.Add(row);
+        }
+
         /// <summary>Appends the ADIF file's records to the log; returns how many.</summary>
         internal int ImportAdif(string path)
         {
@@ -170,7 +184,7 @@ namespace ZalleDor
                 var row = RowFromAdif(record);
                 if (row != null)
                 {
-                    QSO.Rows.Add(row);
+                    AddContact(row);
                     count++;
                 }
                 progressBar1.Value++;

@@ -28,11 +28,12 @@ namespace ZalleDor
             return ds;
         }
 
-        /// <summary>Makes the file the current log, creating it empty when it does not exist.</summary>
+        /// <summary>Makes the file the current log, creating it empty when it does not exist; a file that does not read throws, and the current log stays.</summary>
         internal void OpenLog(string path)
         {
-            dsLog = NewLog();
-            if (File.Exists(path)) dsLog.ReadXml(path);
+            var ds = NewLog();
+            if (File.Exists(path)) ds.ReadXml(path);
+            dsLog = ds;
             QSO = dsLog.Tables["QSO"];
             LogFile = path;
             SaveSetting("LogFile", path);
@@ -87,16 +88,17 @@ namespace ZalleDor
                 e.KeyChar = char.ToUpper(e.KeyChar);
         }
 
-        /// <summary>Logs what the entry boxes hold; returns the message shown in lblDialogue.</summary>
+        /// <summary>Logs what the entry boxes hold; returns the message shown in lblDialogue, with what the steps after the contact said.</summary>
         internal string LogEntry()
         {
-            DateTime time = DateTime.UtcNow;
+            DateTime time = new DateTime(DateTime.UtcNow.Ticks / TimeSpan.TicksPerSecond * TimeSpan.TicksPerSecond, DateTimeKind.Utc);
             if (postContestModeToolStripMenuItem.Checked && editRow == null)
             {
                 if (!DateTime.TryParseExact(txtEntryDate.Text + txtEntryTimeOn.Text.PadLeft(4, '0'), "yyyyMMddHHmm", null,
                     System.Globalization.DateTimeStyles.None, out time) || txtEntryTimeOn.Text.Length < 3)
                     return Say("Enter the date as yyyymmdd and the time as hhmm.");
             }
+            lblDialogue.Text = "";
             string result = LogContact(txtEntryCall.Text, txtEntrySerialNoR.Text, txtEntrySpcNum.Text, txtEntryCountyR.Text, time, Band, Mode, Frequency, Environment.MachineName);
             if (result.StartsWith("Logged") || result.StartsWith("Updated"))
             {
@@ -104,7 +106,7 @@ namespace ZalleDor
                 ClearEntry();
                 if (result.StartsWith("Logged")) AfterContact(call);
             }
-            return Say(result);
+            return Say((result + " " + lblDialogue.Text).TrimEnd());
         }
 
         private string Say(string message)

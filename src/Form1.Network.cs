@@ -132,7 +132,7 @@ namespace ZalleDor
                     var row = RowFromAdif(record);
                     if (row == null || QSO.Rows.Cast<DataRow>().Any(r => IsDuplicate(r, (string)row["Call"], (string)row["Band"], (string)row["Mode"])
                         && (DateTime)r["TimeOn"] == (DateTime)row["TimeOn"])) continue;
-                    QSO.Rows.Add(row);
+                    AddContact(row);
                     added++;
                 }
             if (added > 0) RefreshAll();
@@ -162,18 +162,23 @@ namespace ZalleDor
             }
         }
 
-        /// <summary>Logs the ADIF records a program sent, with the checks of typed contacts; one answer line a record.</summary>
+        /// <summary>Logs the ADIF records a program sent as new contacts, with the checks of typed contacts; one answer line a record.
+        /// A contact being edited stays as it is, and its edit goes on.</summary>
         internal string ApiLog(string text)
         {
             var answer = new StringBuilder();
+            var editing = editRow;
             foreach (var record in ReadAdif(text))
             {
+                editRow = null;
                 var row = RowFromAdif(record);
                 string result = row == null ? "Refused: the record has no call." :
                     LogContact((string)row["Call"], row["RcvNr"].ToString(), (string)row["RcvSpc"], (string)row["RcvCounty"],
                         (DateTime)row["TimeOn"], (string)row["Band"], (string)row["Mode"], (string)row["Freq"], Environment.MachineName);
                 answer.Append(result + "\n");
             }
+            editRow = editing;
+            CheckDuplicates();
             return answer.Length == 0 ? "No ADIF records.\n" : answer.ToString();
         }
 

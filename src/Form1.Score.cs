@@ -23,11 +23,16 @@ namespace ZalleDor
             }
         }
 
-        /// <summary>Reads "ABBR,Name" lines.</summary>
+        /// <summary>Reads "ABBR,Name" lines; a county twice throws.</summary>
+        internal static Dictionary<string, string> ReadCounties(IEnumerable<string> lines)
+        {
+            return lines.Select(l => l.Split(','))
+                .Where(p => p.Length >= 2 && p[0].Trim() != "").ToDictionary(p => p[0].Trim().ToUpper(), p => p[1].Trim());
+        }
+
         internal void LoadCounties()
         {
-            Counties = File.ReadAllLines(CountyFile).Select(l => l.Split(','))
-                .Where(p => p.Length >= 2 && p[0].Trim() != "").ToDictionary(p => p[0].Trim().ToUpper(), p => p[1].Trim());
+            Counties = ReadCounties(File.ReadAllLines(CountyFile));
         }
 
         internal bool IsPAStation { get { return Counties.ContainsKey(MyCounty); } }
@@ -134,6 +139,7 @@ namespace ZalleDor
         {
             string spc = txtEntrySpcNum.Text.Trim().ToUpper();
             string county = txtEntryCountyR.Text.Trim().ToUpper();
+            if (county == "" && Counties.ContainsKey(spc)) county = spc;
             bool newSpc = IsPAStation && IsStateOrProvince(spc) && !Counties.ContainsKey(spc) && !QSO.Rows.Cast<DataRow>().Any(r => (string)r["RcvSpc"] == spc);
             bool newCounty = Counties.ContainsKey(county) && !QSO.Rows.Cast<DataRow>().Any(r => (string)r["RcvCounty"] == county);
             lblNew.Text = newSpc ? "New multiplier" : "";
@@ -148,15 +154,17 @@ namespace ZalleDor
             ShowNewMultipliers();
         }
 
-        /// <summary>Completes the county box once the typed letters match one county's abbreviation or name.</summary>
+        /// <summary>Completes the county box once the typed letters match one county's abbreviation or name; the completed rest
+        /// stays selected, so that the letters still typed take its place.</summary>
         internal void AutofillCounty()
         {
             string typed = txtEntryCountyR.Text.Trim().ToUpper();
             if (typed == "" || Counties.ContainsKey(typed)) return;
             var matches = Counties.Where(c => c.Key.StartsWith(typed) || c.Value.ToUpper().StartsWith(typed)).ToList();
             if (matches.Count != 1) return;
+            int kept = matches[0].Key.StartsWith(typed) ? typed.Length : matches[0].Key.Length;
             txtEntryCountyR.Text = matches[0].Key;
-            txtEntryCountyR.SelectionStart = txtEntryCountyR.Text.Length;
+            txtEntryCountyR.Select(kept, matches[0].Key.Length - kept);
         }
 
         private void useAbbreviationsToAutofillCountyToolStripMenuItem_Click(object sender, EventArgs e)

@@ -112,20 +112,18 @@ namespace ZalleDor
                 string.Join("\n", worked.Select(c => c.Key + ": " + c.Value)), "Countries Worked");
         }
 
-        /// <summary>Downloads a file of the web site; the old file stays when the download fails.</summary>
-        internal static void Download(string name, string path)
+        /// <summary>Downloads a file of the web site as text.</summary>
+        internal static string Download(string name)
         {
-            using (var web = new WebClient())
-            {
-                string text = web.DownloadString(WebSite + name);
-                File.WriteAllText(path, text);
-            }
+            using (var web = new WebClient()) return web.DownloadString(WebSite + name);
         }
 
+        /// <summary>The downloaded file is saved only when it reads; else the old file and lists stay.</summary>
         internal int DownloadCountryFile()
         {
-            Download("cty.dat", CountryFile);
-            LoadCountryFile();
+            string text = Download("cty.dat");
+            Prefixes = ReadCountryFile(text);
+            File.WriteAllText(CountryFile, text);
             return Prefixes.Values.Distinct().Count();
         }
 
@@ -144,11 +142,9 @@ namespace ZalleDor
 
         internal void DownloadCountyList()
         {
-            string path = Path.Combine(DataFolder, "counties.txt");
-            Download("counties.txt", path + ".new");
-            File.Copy(path + ".new", path, true);
-            File.Delete(path + ".new");
-            LoadCounties();
+            string text = Download("counties.txt");
+            Counties = ReadCounties(text.Split('\n'));
+            File.WriteAllText(Path.Combine(DataFolder, "counties.txt"), text);
             RefreshAll();
         }
 

@@ -1136,7 +1136,7 @@ namespace ZalleDor
             // txtEntryTimeOn
             // 
             this.txtEntryTimeOn.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtEntryTimeOn.Location = new System.Drawing.Point(189, 622);
+            this.txtEntryTimeOn.Location = new System.Drawing.Point(189, 932);
             this.txtEntryTimeOn.Name = "txtEntryTimeOn";
             this.txtEntryTimeOn.Size = new System.Drawing.Size(141, 35);
             this.txtEntryTimeOn.TabIndex = 64;

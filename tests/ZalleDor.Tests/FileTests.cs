@@ -42,6 +42,22 @@ namespace ZalleDor.Tests
         }
 
         [Fact]
+        public void OpenOnAFileThatIsNotALogKeepsTheCurrentLog()
+        {
+            using (var form = Helpers.NewForm())
+            {
+                string log = form.LogFile;
+                form.Log("K3ABC", "12", "OH");
+                Assert.ThrowsAny<System.Xml.XmlException>(() => form.OpenLog(Helpers.TempFile(Form1.AdifText(form.QSO.Rows.Cast<System.Data.DataRow>()))));
+                form.Log("W3XYZ", "7", "", "ALLE");
+                Assert.Equal(log, form.LogFile);
+                var saved = new System.Data.DataSet();
+                saved.ReadXml(log);
+                Assert.Equal(2, saved.Tables["QSO"].Rows.Count);
+            }
+        }
+
+        [Fact]
         public void ExportedAdifImportsBackTheSameContacts()
         {
             using (var form = Helpers.NewForm())
@@ -59,6 +75,9 @@ namespace ZalleDor.Tests
                 Assert.Equal(before, after);
                 Assert.Equal("004", form.Get<Label>("SerSnt2").Text);
                 Assert.Equal(0, form.ImportAdif(Helpers.TempFile("no records here")));
+                int points = form.ComputeScore().Points;
+                Assert.Equal(2, form.ImportAdif(Helpers.TempFile("<call:5>K3ABC<band:3>20m<mode:2>CW<eor><call:5>K3NEW<band:3>20m<mode:2>CW<eor>")));
+                Assert.Equal(points + 2, form.ComputeScore().Points);
             }
         }
 

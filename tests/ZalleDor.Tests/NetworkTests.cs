@@ -35,6 +35,13 @@ namespace ZalleDor.Tests
                     Form1.SendTo("localhost:15002", Form1.AdifRecord(sender.QSO.Rows[0]));
                     WaitFor(() => receiver.TakeInContacts() > 0);
                     Assert.Single(receiver.QSO.Rows);
+                    sender.Get<TextBox>("txtEntryCall").Text = "W1AW";
+                    sender.Get<TextBox>("txtEntrySerialNoR").Text = "3";
+                    sender.Get<TextBox>("txtEntrySpcNum").Text = "CT";
+                    sender.LogEntry();
+                    WaitFor(() => receiver.TakeInContacts() > 0);
+                    Form1.SendTo("localhost:15001", Form1.AdifRecord(receiver.QSO.Rows[1]));
+                    Assert.Equal(0, sender.TakeInContacts());
                     Form1.SaveSetting("NetworkPeers", "localhost:1");
                     Assert.Equal("Logged W3XYZ.", sender.Log("W3XYZ", "7", "OH"));
                     Assert.StartsWith("Computer localhost:1 was not reached", sender.Get<Label>("lblDialogue").Text);
@@ -56,6 +63,21 @@ namespace ZalleDor.Tests
                 Assert.Equal("Logged K3ABC.\nRefused: the record has no call.\nK3ABC is a duplicate on 20m CW.\n", reply.Result);
                 Assert.Single(form.QSO.Rows);
                 Assert.Equal("K3ABC", form.Get<ListView>("listView1").Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
+        public void ApiRecordDuringAnEditIsANewContactAndTheEditGoesOn()
+        {
+            using (var form = Helpers.NewForm())
+            {
+                form.Log("K3ABC", "12", "OH");
+                form.EditContact(form.QSO.Rows[0]);
+                Assert.Equal("Logged K9NW.\n", form.ApiLog("<call:4>K9NW<band:3>15m<mode:2>CW<srx:1>5<state:2>IL<eor>"));
+                Assert.Equal(new[] { "K3ABC", "K9NW" }, form.QSO.Rows.Cast<System.Data.DataRow>().Select(r => r["Call"]));
+                form.Get<TextBox>("txtEntrySerialNoR").Text = "13";
+                Assert.Equal("Updated K3ABC.", form.LogEntry());
+                Assert.Equal(13, form.QSO.Rows[0]["RcvNr"]);
             }
         }
 

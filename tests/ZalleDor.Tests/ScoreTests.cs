@@ -42,6 +42,9 @@ namespace ZalleDor.Tests
                 county.Text = "ALLE";
                 Assert.Equal("", form.Get<Label>("lblNew").Text);
                 Assert.Equal("", form.Get<Label>("lblNew2").Text);
+                county.Text = "";
+                spc.Text = "WEST";
+                Assert.Equal("New multiplier", form.Get<Label>("lblNew2").Text);
                 Assert.Equal("Needed (66)", form.Get<Label>("lblCountyR").Text);
                 Assert.Equal(new[] { "ALLE Allegheny (1)" }, form.Get<ListBox>("lstCountyW").Items.Cast<string>());
                 Assert.DoesNotContain("ALLE Allegheny", form.Get<ListBox>("lstCountyR").Items.Cast<string>());
@@ -86,6 +89,13 @@ namespace ZalleDor.Tests
                 Assert.Equal("MON", county.Text);
                 county.Text = "MONTO";
                 Assert.Equal("MNTR", county.Text);
+                county.Text = "";
+                foreach (char letter in "YORK")
+                {
+                    county.SelectedText = letter.ToString();
+                    Assert.Equal("YORK", county.Text);
+                }
+                Assert.Equal("", county.SelectedText);
             }
         }
     }

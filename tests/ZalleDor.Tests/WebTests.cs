@@ -74,6 +74,10 @@ namespace ZalleDor.Tests
                 var site = Site(request => request.Url.AbsolutePath == "/cty.dat" ? Cty : "");
                 Assert.Equal(2, form.DownloadCountryFile());
                 site.Join();
+                site = Site(request => Cty.Replace("51.00", "north"));
+                Assert.Throws<FormatException>(() => form.DownloadCountryFile());
+                site.Join();
+                Assert.Equal(Cty, File.ReadAllText(Form1.CountryFile));
                 form.Get<TextBox>("txtEntryCall").Text = "DL1ABC";
                 Assert.Equal("Germany, EU", form.Get<Label>("lblFormContinent").Text);
                 Assert.StartsWith("Bearing 4", form.Get<Label>("lblFormBearing").Text);
@@ -93,7 +97,11 @@ namespace ZalleDor.Tests
                     var site = Site(request => "ADAM,Adams\nALLE,Allegheny\nNEWC,New County\n");
                     form.DownloadCountyList();
                     site.Join();
+                    site = Site(request => "ADAM,Adams\nADAM,Adams\n");
+                    Assert.Throws<ArgumentException>(() => form.DownloadCountyList());
+                    site.Join();
                     Assert.Equal("Needed (3)", form.Get<Label>("lblCountyR").Text);
+                    Assert.StartsWith("ADAM,Adams\nALLE", File.ReadAllText(Path.Combine(Form1.DataFolder, "counties.txt")));
                     Assert.Equal("Logged W3A.", form.Log("W3A", "1", "", "NEWC"));
                     Assert.Equal("YORK is not a PA county.", form.Log("W3B", "1", "", "YORK"));
                 }
