@@ -116,7 +116,7 @@ namespace ZalleDor
                 }
                 catch (Exception ex)
                 {
-                    lblDialogue.Text = "Computer " + peer + " was not reached: " + ex.Message;
+                    lblDialogue.Text = "Computer " + peer + " was not reached: " + ex.Message + ".";
                 }
             }
         }

@@ -150,11 +150,11 @@ namespace ZalleDor
                 .OrderBy(s => s.Frequency).FirstOrDefault();
         }
 
-        /// <summary>After a new contact: spot it, and jump to the next spot, as ticked.</summary>
+        /// <summary>After a new contact: spot it, and jump to the next spot, as ticked; what it says follows what the contact's sending said.</summary>
         private void AfterContact(string call)
         {
             if (spotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked)
-                lblDialogue.Text = SendSpot(QSO.Rows[QSO.Rows.Count - 1]);
+                lblDialogue.Text = (lblDialogue.Text + " " + SendSpot(QSO.Rows[QSO.Rows.Count - 1])).Trim();
             if (!jumpToNextSpotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked) return;
             double kHz;
             double.TryParse(Frequency, NumberStyles.Float, CultureInfo.InvariantCulture, out kHz);
