@@ -314,7 +314,14 @@ namespace ZalleDor
 
         private void fileTimer_Tick(object sender, EventArgs e)
         {
-            BackupLog();
+            try
+            {
+                BackupLog();
+            }
+            catch (IOException ex)
+            {
+                lblDialogue.Text = "The backup failed: " + ex.Message;
+            }
         }
 
         private void showFileLocationsToolStripMenuItem_Click(object sender, EventArgs e)

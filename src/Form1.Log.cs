@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -47,10 +48,11 @@ namespace ZalleDor
             if (dsLog != null) dsLog.WriteXml(LogFile, XmlWriteMode.WriteSchema);
         }
 
-        /// <summary>After every change to the log: saved, list, score, counties, sections and countries follow.</summary>
+        /// <summary>After every change to the log: an edit whose contact left the log ends; saved, list, score, counties, sections and countries follow.</summary>
         internal void RefreshAll()
         {
             if (QSO == null) return;
+            if (editRow != null && QSO.Rows.IndexOf(editRow) < 0) ClearEntry();
             SaveLog();
             FillList(QSO.Rows.Cast<DataRow>().Reverse());
             UpdateScore();
@@ -309,7 +311,9 @@ namespace ZalleDor
             {
                 var a = ((DataRow)((ListViewItem)x).Tag)[Column];
                 var b = ((DataRow)((ListViewItem)y).Tag)[Column];
-                int result = Comparer.Default.Compare(a, b);
+                double numberA, numberB;
+                int result = a is string && double.TryParse((string)a, NumberStyles.Float, CultureInfo.InvariantCulture, out numberA) &&
+                    double.TryParse((string)b, NumberStyles.Float, CultureInfo.InvariantCulture, out numberB) ? numberA.CompareTo(numberB) : Comparer.Default.Compare(a, b);
                 return Descending ? -result : result;
             }
         }
@@ -360,11 +364,11 @@ namespace ZalleDor
         /// <summary>Loads a contact into the entry boxes; the next Enter updates it.</summary>
         internal void EditContact(DataRow row)
         {
+            editRow = row;
             txtEntryCall.Text = (string)row["Call"];
             txtEntrySerialNoR.Text = row["RcvNr"].ToString();
             txtEntrySpcNum.Text = (string)row["RcvSpc"];
             txtEntryCountyR.Text = (string)row["RcvCounty"];
-            editRow = row;
             lblDialogue.Text = "Editing " + row["Call"] + ": change the fields and press Enter.";
             txtEntryCall.Focus();
         }

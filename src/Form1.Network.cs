@@ -18,7 +18,8 @@ namespace ZalleDor
         private TcpListener apiListener;
         private readonly ConcurrentQueue<string> received = new ConcurrentQueue<string>();
 
-        /// <summary>Accepts connections in the background; each one's text goes to the handler, whose answer is written back.</summary>
+        /// <summary>Accepts connections in the background; each one's text goes to the handler, whose answer is written back.
+        /// A connection that breaks off ends only itself.</summary>
         private static TcpListener Listen(int port, Func<string, string> handle)
         {
             var listener = new TcpListener(IPAddress.Any, port);
@@ -29,15 +30,17 @@ namespace ZalleDor
                 {
                     while (true)
                         using (var client = listener.AcceptTcpClient())
-                        {
-                            var stream = client.GetStream();
-                            string answer = handle(ReadRecords(stream));
-                            if (answer != "")
+                            try
                             {
-                                var bytes = Encoding.ASCII.GetBytes(answer);
-                                stream.Write(bytes, 0, bytes.Length);
+                                var stream = client.GetStream();
+                                string answer = handle(ReadRecords(stream));
+                                if (answer != "")
+                                {
+                                    var bytes = Encoding.ASCII.GetBytes(answer);
+                                    stream.Write(bytes, 0, bytes.Length);
+                                }
                             }
-                        }
+                            catch (IOException) { }
                 }
                 catch (SocketException) { }
                 catch (ObjectDisposedException) { }
@@ -45,8 +48,8 @@ namespace ZalleDor
             return listener;
         }
 
-        /// <summary>Reads until the sender closes or the text ends with an end-of-record tag.</summary>
-        private static string ReadRecords(Stream stream)
+        /// <summary>Reads until the sender closes, or the text ends with an end-of-record tag and nothing more is waiting.</summary>
+        private static string ReadRecords(NetworkStream stream)
         {
             var text = new StringBuilder();
             var buffer = new byte[4096];
@@ -54,7 +57,7 @@ namespace ZalleDor
             while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
             {
                 text.Append(Encoding.ASCII.GetString(buffer, 0, count));
-                if (text.ToString().TrimEnd().EndsWith("<eor>", StringComparison.OrdinalIgnoreCase)) break;
+                if (!stream.DataAvailable && text.ToString().TrimEnd().EndsWith("<eor>", StringComparison.OrdinalIgnoreCase)) break;
             }
             return text.ToString();
         }

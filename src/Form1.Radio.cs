@@ -144,7 +144,14 @@ namespace ZalleDor
 
         internal void TuneRig(double kHz)
         {
-            if (Rig != null) Send(Rig, "FA" + ((long)(kHz * 1000)).ToString("00000000000") + ";");
+            try
+            {
+                if (Rig != null) Send(Rig, "FA" + ((long)(kHz * 1000)).ToString("00000000000") + ";");
+            }
+            catch (Exception ex)
+            {
+                lblDialogue.Text = "The rig does not answer: " + ex.Message;
+            }
         }
 
         // ---- CW keyer (WinKeyer-style bytes) ----
@@ -171,7 +178,14 @@ namespace ZalleDor
                 lblDialogue.Text = "No CW keyer (Transmit > CW Setup).";
                 return;
             }
-            Send(Keyer, text.ToUpper());
+            try
+            {
+                Send(Keyer, text.ToUpper());
+            }
+            catch (Exception ex)
+            {
+                lblDialogue.Text = "The keyer does not answer: " + ex.Message;
+            }
         }
 
         private void OpenKeyer()

@@ -58,6 +58,7 @@ namespace ZalleDor
         internal void ConnectCluster(string host, int port, string login)
         {
             if (cluster != null) cluster.Close();
+            clusterWriter = null;
             cluster = new TcpClient(host, port);
             var stream = cluster.GetStream();
             clusterWriter = new StreamWriter(stream) { AutoFlush = true, NewLine = "\r\n" };

@@ -36,6 +36,9 @@ namespace ZalleDor.Tests
                 form.OpenLog(second);
                 Assert.Equal(2, form.QSO.Rows.Count);
                 Assert.Equal(second, Form1.GetSetting("LogFile"));
+                form.EditContact(form.QSO.Rows[0]);
+                form.OpenLog(first);
+                Assert.Equal("", form.Get<TextBox>("txtEntryCall").Text);
                 form.NewLogFile(first);
                 Assert.Empty(form.QSO.Rows);
             }
@@ -167,6 +170,10 @@ namespace ZalleDor.Tests
                 form.Log("K3ABC", "12", "OH");
                 Assert.True(form.BackupLog());
                 Assert.Contains("K3ABC", File.ReadAllText(Path.Combine(folder, Path.GetFileName(form.LogFile))));
+                Directory.Delete(folder, true);
+                form.Log("W3XYZ", "7", "OH");
+                form.Handle("fileTimer_Tick");
+                Assert.StartsWith("The backup failed", form.Get<Label>("lblDialogue").Text);
             }
         }
     }

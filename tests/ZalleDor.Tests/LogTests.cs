@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -85,12 +86,18 @@ namespace ZalleDor.Tests
                 Assert.Equal("Updated W1AA.", form.LogEntry());
                 Assert.Equal(99, form.QSO.Rows[0]["RcvNr"]);
                 Assert.Equal("022", form.Get<Label>("SerSnt2").Text);
+                form.EditContact(form.QSO.Rows[0]);
+                Assert.DoesNotContain("DUPE!", form.Get<Label>("lblPossibleDuplicates").Text);
                 form.DeleteContact(form.QSO.Rows[0]);
+                Assert.Equal("", form.Get<TextBox>("txtEntryCall").Text);
                 Assert.Equal(20, form.QSO.Rows.Count);
                 form.Get<TextBox>("txtEntryCall").Text = "W2";
                 form.Handle("listToolStripMenuItem_Click");
                 Assert.Equal(new[] { "W21AA", "W20AA", "W2AA" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 Assert.Equal(4, form.ListedText().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Length);
+                form.LogContact("W9LOW", "1", "OH", "", DateTime.UtcNow, "80m", "CW", "3550", "PC");
+                typeof(Form1).GetMethod("listView1_ColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new ColumnClickEventArgs(4) });
+                Assert.Equal("3550", list.Items[0].SubItems[4].Text);
             }
         }
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -63,6 +64,15 @@ namespace ZalleDor.Tests
                 Assert.Equal("Logged K3ABC.\nRefused: the record has no call.\nK3ABC is a duplicate on 20m CW.\n", reply.Result);
                 Assert.Single(form.QSO.Rows);
                 Assert.Equal("K3ABC", form.Get<ListView>("listView1").Items[0].SubItems[1].Text);
+                using (var broken = new TcpClient("localhost", 11100))
+                {
+                    broken.GetStream().Write(Encoding.ASCII.GetBytes("<call:5>W1AAA"), 0, 13);
+                    broken.LingerState = new LingerOption(true, 0);
+                }
+                string endsAt4096 = "<call:5>W1LNG<band:3>20m<mode:2>CW<srx:1>1<state:2>OH<comment:4024>" + new string('x', 4024) + "<eor>";
+                reply = Task.Run(() => Form1.SendTo("localhost:11100", endsAt4096 + "<call:5>W2LNG<band:3>20m<mode:2>CW<srx:1>2<state:2>OH<eor>"));
+                WaitFor(() => reply.IsCompleted);
+                Assert.Equal("Logged W1LNG.\nLogged W2LNG.\n", reply.Result);
             }
         }
 

@@ -24,6 +24,9 @@ namespace ZalleDor.Tests
                 Assert.Equal("7025", form.QSO.Rows[0]["Freq"]);
                 form.ApplyCat("FA00014250000;MD2;");
                 Assert.Equal(new[] { "20m", "PH" }, new[] { form.Band, form.Mode });
+                form.Rig = new MemoryStream(new byte[0], false);
+                form.TuneRig(14025);
+                Assert.StartsWith("The rig does not answer", form.Get<Label>("lblDialogue").Text);
             }
         }
 
@@ -70,6 +73,10 @@ namespace ZalleDor.Tests
                 Assert.True(form.Get<Label>("lblSmallDialogue").Visible);
                 form.FunctionKey(Keys.F12);
                 Assert.False(form.Get<Label>("lblSmallDialogue").Visible);
+                form.SetMode("CW");
+                keyer.Dispose();
+                form.FunctionKey(Keys.F1);
+                Assert.StartsWith("The keyer does not answer", form.Get<Label>("lblDialogue").Text);
             }
         }
     }

@@ -65,6 +65,8 @@ namespace ZalleDor.Tests
                     Assert.Equal("DL1ABC", spots.Items[0].SubItems[1].Text);
                 }
                 cluster.Stop();
+                Assert.ThrowsAny<SocketException>(() => form.ConnectCluster("localhost", 17300, "K3PA"));
+                Assert.StartsWith("Not connected", Spot(form));
             }
         }
 
