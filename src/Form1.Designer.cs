@@ -1221,9 +1221,9 @@ namespace ZalleDor
             // 
             this.toolStripMenuItem44.Name = "toolStripMenuItem44";
             this.toolStripMenuItem44.Size = new System.Drawing.Size(245, 6);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeMenusAndEntry();
+            InitializeStatus();
+            InitializeSectionMapAndForm();
         }
 
         /// <summary>

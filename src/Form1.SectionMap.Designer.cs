@@ -5,7 +5,7 @@ namespace ZalleDor
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeSectionMapAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // 

@@ -7,7 +7,7 @@ namespace ZalleDor
         /// own station, score table, call areas 1, 2, 8, 9, 0 and Canada of the section map,
         /// county and country lists, DX spots, buttons and the timers.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeStatus()
         {
             this.lblBand.Font = new System.Drawing.Font("Arial", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblBand.ForeColor = System.Drawing.Color.White;

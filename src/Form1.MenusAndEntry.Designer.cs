@@ -13,7 +13,7 @@ namespace ZalleDor
         /// Continues designer setup; only Call, SerialNoR, SpcNum and CountyR entry boxes start
         /// visible.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMenusAndEntry()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.toolStripMenuItem44.Visible = false;
