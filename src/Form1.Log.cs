@@ -97,7 +97,7 @@ namespace ZalleDor
             if (postContestModeToolStripMenuItem.Checked && editRow == null)
             {
                 if (!DateTime.TryParseExact(txtEntryDate.Text + txtEntryTimeOn.Text.PadLeft(4, '0'), "yyyyMMddHHmm", null,
-                    System.Globalization.DateTimeStyles.None, out time) || txtEntryTimeOn.Text.Length < 3)
+                    DateTimeStyles.None, out time) || txtEntryTimeOn.Text.Length < 3)
                     return Say("Enter the date as yyyymmdd and the time as hhmm.");
             }
             lblDialogue.Text = "";

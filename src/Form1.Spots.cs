@@ -174,9 +174,8 @@ namespace ZalleDor
             content.Dock = DockStyle.Fill;
             window.Controls.Add(content);
             refresh();
-            Action handler = () => refresh();
-            SpotsChanged += handler;
-            window.FormClosed += (s, e) => SpotsChanged -= handler;
+            SpotsChanged += refresh;
+            window.FormClosed += (s, e) => SpotsChanged -= refresh;
             window.Show(this);
             return window;
         }

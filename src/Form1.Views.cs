@@ -19,7 +19,7 @@ namespace ZalleDor
         internal string StatisticsText()
         {
             var score = ComputeScore();
-            var lines = QSO.Rows.Cast<DataRow>().GroupBy(r => r["Band"] + " " + (string)r["Mode"]).OrderBy(g => g.Key).Select(g => g.Key + ": " + g.Count()).ToList();
+            var lines = QSO.Rows.Cast<DataRow>().GroupBy(r => r["Band"] + " " + r["Mode"]).OrderBy(g => g.Key).Select(g => g.Key + ": " + g.Count()).ToList();
             lines.Add("");
             lines.Add("CW " + score.CW + ", Phone " + score.Phone + ", Digital " + score.Digital + ", total " + QSO.Rows.Count);
             lines.Add("QSO points: " + score.Points);

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Data;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
 using System.Windows.Forms;
 
 namespace ZalleDor
@@ -29,8 +31,7 @@ namespace ZalleDor
         internal static Dictionary<string, Country> ReadCountryFile(string text)
         {
             var prefixes = new Dictionary<string, Country>();
-            var parts = text.Split(';');
-            foreach (string part in parts)
+            foreach (string part in text.Split(';'))
             {
                 var fields = part.Split(':');
                 if (fields.Length < 9) continue;
@@ -179,7 +180,7 @@ namespace ZalleDor
         {
             if (!webUploadContestStatusToolStripMenuItem.Checked) return;
             var score = ComputeScore();
-            var fields = new System.Collections.Specialized.NameValueCollection
+            var fields = new NameValueCollection
             {
                 { "call", MyCall }, { "county", MyCounty }, { "qsos", QSO.Rows.Count.ToString() }, { "points", score.Points.ToString() },
                 { "multipliers", score.Multipliers.ToString() }, { "score", score.Total.ToString() }
@@ -203,8 +204,8 @@ namespace ZalleDor
             {
                 using (var web = new WebClient())
                 {
-                    string answer = System.Text.Encoding.UTF8.GetString(web.UploadValues(WebSite + "register",
-                        new System.Collections.Specialized.NameValueCollection { { "call", call }, { "key", key } })).Trim();
+                    string answer = Encoding.UTF8.GetString(web.UploadValues(WebSite + "register",
+                        new NameValueCollection { { "call", call }, { "key", key } })).Trim();
                     if (answer == "OK") SaveSetting("RegisteredCall", call);
                     return answer;
                 }

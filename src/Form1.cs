@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -270,12 +271,12 @@ namespace ZalleDor
 
         private void btnOpTime_Click(object sender, EventArgs e)
         {
-            var time = OperatingTime(QSO.Rows.Cast<System.Data.DataRow>().Select(r => (DateTime)r["TimeOn"]));
+            var time = OperatingTime(QSO.Rows.Cast<DataRow>().Select(r => (DateTime)r["TimeOn"]));
             lblOperatingTime.Text = string.Format("Operating time: {0}h {1:00}m", (int)time.TotalHours, time.Minutes);
             txtEntryCall.Focus();
         }
 
-        // ---- Handlers that serve no job: focus back to Call ----
+        // ---- Handlers with nothing of their own to do: focus back to Call ----
 
         private void FocusCall(object sender, EventArgs e) { txtEntryCall.Focus(); }
         private void label3_Click(object sender, EventArgs e) { FocusCall(sender, e); }
